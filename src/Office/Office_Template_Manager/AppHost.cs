@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+
+static class AppHost
+{
+    #region Assign shared class
+
+    internal static MainForm af;
+
+    #endregion
+
+    #region Start
+
+    [STAThread]
+    static void Main()
+    {
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        af = new MainForm();
+        Application.Run(af);
+    }
+
+    #endregion
+
+    #region Cache files
+
+    // Writes a table of the template service where the forms read it: %APPDATA%\Fenririo.Net\<table>.xml
+    internal static void WriteCache(DataTable table)
+    {
+        string folder = Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), "Fenririo.Net");
+        Directory.CreateDirectory(folder);
+        table.WriteXml(Path.Combine(folder, table.TableName + ".xml"));
+    }
+
+    #endregion
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+public partial class MainForm : Form
+{
+    #region Constructors
+    public MainForm()
+    {
+        this.InitializeComponent();
+    }
+    #endregion
+
+    #region Assign shared class
+
+    internal DOCTempService DOCTemp = new DOCTempService();
+    internal string _GroupID = "";
+    TemplateManagerForm templateManager;
+
+    #endregion
+
+    #region Groups
+
+    void btnTemplatesManager_Click(object sender, EventArgs e)
+    {
+        using (templateManager = new TemplateManagerForm())
+        {
+            ThreadGroups();
+            templateManager.ShowDialog(this);
+        }
+        templateManager = null;
+    }
+
+    internal void ThreadGroups()
+    {
+        DataSet details = DOCTemp.GetGroupDetails(txtUsername.Text.ToString(), txtPassword.Text.ToString(), txtSerial.Text.ToString());
+        AppHost.WriteCache(details.Tables["Templates"]);
+        AppHost.WriteCache(details.Tables["Computers"]);
+        AppHost.WriteCache(details.Tables["Users"]);
+
+        if (templateManager != null)
+        {
+            while (templateManager.treeView1.Nodes.Count > 1)
+            {
+                templateManager.treeView1.Nodes.RemoveAt(1);
+            }
+            foreach (DataRow group in details.Tables["Groups"].Rows)
+            {
+                templateManager.treeView1.Nodes.Add(group["id"].ToString(), group["Name"].ToString());
+                templateManager.treeView1.Nodes[group["id"].ToString()].ContextMenuStrip = templateManager.ctmTreeView;
+            }
+        }
+    }
+
+    #endregion
+}

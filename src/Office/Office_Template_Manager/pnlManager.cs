@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+
+// What the Templates Manager's three panels share: a header over a grid.
+public partial class ManagerPanel : UserControl
+{
+    #region Constructors
+    public ManagerPanel()
+    {
+        this.InitializeComponent();
+    }
+    #endregion
+
+    #region Cache files
+
+    // Fetches the group details from the template service anew and rewrites the table's cache file.
+    protected void RefreshCache(string table)
+    {
+        AppHost.WriteCache(AppHost.af.DOCTemp.GetGroupDetails(AppHost.af.txtUsername.Text.ToString(), AppHost.af.txtPassword.Text.ToString(), AppHost.af.txtSerial.Text.ToString()).Tables[table]);
+    }
+
+    #endregion
+}

@@ -1,0 +1,8 @@
+// The Templates Manager's panel of the selected group's users.
+public class UserManagerPanel : ManagerPanel
+{
+    internal void RefreshUsers()
+    {
+        RefreshCache("Users");
+    }
+}
