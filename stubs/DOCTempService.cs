@@ -39,12 +39,11 @@ public class DOCTempService
             data.Tables["Groups"].Rows.Add(id, name);
             foreach (string table in new string[] { "Computers", "Users" })
             {
-                List<string> known = new List<string>();
+                HashSet<string> known = new HashSet<string>();
                 foreach (DataRow row in data.Tables[table].Select())
                 {
-                    if (!known.Contains(row["Name"].ToString()))
+                    if (known.Add(row["Name"].ToString()))
                     {
-                        known.Add(row["Name"].ToString());
                         DataRow member = data.Tables[table].Rows.Add(row.ItemArray);
                         member["GroupID"] = id;
                         member["Active"] = "False";

@@ -46,8 +46,7 @@ public partial class MainForm : Form
             }
             foreach (DataRow group in details.Tables["Groups"].Rows)
             {
-                templateManager.treeView1.Nodes.Add(group["id"].ToString(), group["Name"].ToString());
-                templateManager.treeView1.Nodes[group["id"].ToString()].ContextMenuStrip = templateManager.ctmTreeView;
+                templateManager.treeView1.Nodes.Add(group["id"].ToString(), group["Name"].ToString()).ContextMenuStrip = templateManager.ctmTreeView;
             }
         }
     }
