@@ -74,9 +74,12 @@ public class TemplateManagerFormTests : IDisposable
             TreeNode node = form.treeView1.Nodes[4];
             Assert.Equal("Support", node.Text);
 
-            // the form rewrites the computers and users on a thread of its own, users last
-            for (int wait = 0; wait < 200 && !(Cache("Users").Contains(node.Name) && Cache("Users").TrimEnd().EndsWith("</DOCTemp>")); wait++)
+            // the form rewrites the computers and users from a thread of its own, but on the form's thread
+            Thread.Sleep(500);
+            Assert.DoesNotContain(node.Name, Cache("Users"));
+            for (int wait = 0; wait < 200 && !Cache("Users").Contains(node.Name); wait++)
             {
+                Application.DoEvents();
                 Thread.Sleep(50);
             }
             form.treeView1.SelectedNode = node;
@@ -140,6 +143,24 @@ public class TemplateManagerFormTests : IDisposable
             Click(form.treeView1.ContextMenuStrip, "sortGroupsToolStripMenuItem1");
             Assert.Equal(new[] { "Default", "Finance", "Marketing", "Sales" }, Texts(form));
         });
+    }
+
+    [Fact]
+    public void DefaultGroupStaysTheDefaultWhenASortMovesIt()
+    {
+        Answer(Name("Accounts"), Ok, dialog => DialogResult.No);
+        InTemplatesManager(form =>
+        {
+            Click(form.treeView1.ContextMenuStrip, "createGroupToolStripMenuItem");
+            Click(form.treeView1.ContextMenuStrip, "sortGroupsToolStripMenuItem1");
+            RightClick(form, form.treeView1.Nodes[1]);
+            Click(form.ctmTreeView, "deleteGroupToolStripMenuItem");
+            RightClick(form, form.treeView1.Nodes[0]);
+            Click(form.ctmTreeView, "deleteGroupToolStripMenuItem");
+            Click(form.ctmTreeView, "synchronizeGroupsToolStripMenuItem");
+            Assert.Equal(new[] { "Accounts", "Default", "Finance", "Marketing", "Sales" }, Texts(form));
+        });
+        Assert.Equal(new[] { "New Group", "Default group can't be deleted.", "Are you sure you wish to delete this group?" }, messages);
     }
 
     #endregion

@@ -40,9 +40,13 @@ public partial class MainForm : Form
 
         if (templateManager != null)
         {
-            while (templateManager.treeView1.Nodes.Count > 1)
+            // every node but Default, which no group id names
+            for (int index = templateManager.treeView1.Nodes.Count - 1; index >= 0; index--)
             {
-                templateManager.treeView1.Nodes.RemoveAt(1);
+                if (templateManager.treeView1.Nodes[index].Name != "")
+                {
+                    templateManager.treeView1.Nodes.RemoveAt(index);
+                }
             }
             foreach (DataRow group in details.Tables["Groups"].Rows)
             {

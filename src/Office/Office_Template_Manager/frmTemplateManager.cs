@@ -98,15 +98,19 @@ public partial class TemplateManagerForm : Form
 
     void RefreshComputersAndUsers()
     {
-        pnl_ComputerManager1.RefreshComputer();
-        this.pnl_UserManager1.RefreshUsers();
+        // the panels and the cache files belong to the form's thread
+        this.Invoke((MethodInvoker)delegate
+        {
+            pnl_ComputerManager1.RefreshComputer();
+            this.pnl_UserManager1.RefreshUsers();
+        });
     }
 
     void deleteGroupToolStripMenuItem_Click(object sender, EventArgs e)
     {
         try
         {
-            if (treeView1.SelectedNode.Index != 0)
+            if (treeView1.SelectedNode.Name != "")
             {
                 if (MessageBox.Show("Are you sure you wish to delete this group?", Application.ProductName.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -138,7 +142,7 @@ public partial class TemplateManagerForm : Form
 
     void editGroupToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (treeView1.SelectedNode.Index != 0)
+        if (treeView1.SelectedNode.Name != "")
         {
             using (NewGroupForm groupForm = new NewGroupForm("Edit"))
             {
@@ -167,7 +171,7 @@ public partial class TemplateManagerForm : Form
                 }
             }
         }
-        else if (treeView1.SelectedNode.Index == 0)
+        else if (treeView1.SelectedNode.Name == "")
         {
             MessageBox.Show("Default group can't be renamed. Please select another group", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -175,7 +179,7 @@ public partial class TemplateManagerForm : Form
 
     void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
     {
-        if (treeView1.SelectedNode.Index == 0)
+        if (treeView1.SelectedNode.Name == "")
         {
             textBox1.Text = "";
             treeView1.Nodes[treeView1.SelectedNode.Index].ContextMenuStrip = ctmTreeView;
@@ -276,7 +280,7 @@ public partial class TemplateManagerForm : Form
 
     void viewComputersToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (treeView1.SelectedNode.Index == 0)
+        if (treeView1.SelectedNode.Name == "")
         {
             MessageBox.Show("You can't set Computer access rights to the default group. All users and computers will have access to this group.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             _View = "Templates";
@@ -300,7 +304,7 @@ public partial class TemplateManagerForm : Form
         pnl_TemplatesManager1.Visible = true;
         pnl_ComputerManager1.Visible = false;
         this.pnl_UserManager1.Visible = false;
-        if (treeView1.SelectedNode.Index == 0)
+        if (treeView1.SelectedNode.Name == "")
         {
             this.label4.Text = "This is the Default Group Template window and will show you all the Document Templates that is available for users who have access to this Template Tab. Remember click on the Update button to send the changes to the Clients when you are done with setting the Document Templates Rights";
             _View = "Templates";
@@ -324,7 +328,7 @@ public partial class TemplateManagerForm : Form
 
     void showUsersInGroupToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (treeView1.SelectedNode.Index == 0)
+        if (treeView1.SelectedNode.Name == "")
         {
             MessageBox.Show("You can't set User access rights to the Default group. All users and computers will have access to this group.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             _View = "Templates";
