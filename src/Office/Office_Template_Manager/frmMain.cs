@@ -33,7 +33,7 @@ public partial class MainForm : Form
 
     internal void ThreadGroups()
     {
-        DataSet details = DOCTemp.GetGroupDetails(txtUsername.Text.ToString(), txtPassword.Text.ToString(), txtSerial.Text.ToString());
+        DataSet details = DOCTemp.GetGroupDetails(txtUsername.Text, txtPassword.Text, txtSerial.Text);
         AppHost.WriteCache(details.Tables["Templates"]);
         AppHost.WriteCache(details.Tables["Computers"]);
         AppHost.WriteCache(details.Tables["Users"]);

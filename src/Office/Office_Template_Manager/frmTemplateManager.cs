@@ -70,25 +70,25 @@ public partial class TemplateManagerForm : Form
                 this.Cursor = Cursors.WaitCursor;
                 try
                 {
-                    groupId = AppHost.af.DOCTemp.CreateGroup(AppHost.af.txtUsername.Text.ToString(), AppHost.af.txtPassword.Text.ToString(), AppHost.af.txtSerial.Text.ToString(), groupForm.textBox1.Text.ToString());
+                    groupId = AppHost.af.DOCTemp.CreateGroup(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, groupForm.textBox1.Text);
                     if (groupId != "202")
                     {
                         this.Cursor = Cursors.Default;
-                        treeView1.Nodes.Add(groupId.ToString(), groupForm.textBox1.Text.ToString());
-                        treeView1.Nodes[groupId.ToString()].ContextMenuStrip = ctmTreeView;
+                        treeView1.Nodes.Add(groupId, groupForm.textBox1.Text);
+                        treeView1.Nodes[groupId].ContextMenuStrip = ctmTreeView;
 
-                        System.Threading.Thread refreshThread = new System.Threading.Thread(RefreshComputersAndUsers);
+                        Thread refreshThread = new Thread(RefreshComputersAndUsers);
                         refreshThread.Start();
                     }
                     else
                     {
                         this.Cursor = Cursors.Default;
-                        MessageBox.Show("The Group could not be created due to an internal error.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("The Group could not be created due to an internal error.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 catch
                 {
-                    MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Application.Exit();
                 }
                 this.Cursor = Cursors.Default;
@@ -112,30 +112,30 @@ public partial class TemplateManagerForm : Form
         {
             if (treeView1.SelectedNode.Name != "")
             {
-                if (MessageBox.Show("Are you sure you wish to delete this group?", Application.ProductName.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (MessageBox.Show("Are you sure you wish to delete this group?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    if (AppHost.af.DOCTemp.DeleteGroupDetails(AppHost.af.txtUsername.Text.ToString(), AppHost.af.txtPassword.Text.ToString(), AppHost.af.txtSerial.Text.ToString(), textBox1.Text.ToString()) == "OK")
+                    if (AppHost.af.DOCTemp.DeleteGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, textBox1.Text) == "OK")
                     {
                         treeView1.SelectedNode.Remove();
                         this.Cursor = Cursors.Default;
-                        MessageBox.Show("Group was deleted successfully.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("Group was deleted successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
                         this.Cursor = Cursors.Default;
-                        MessageBox.Show("Group could not be deleted due to an internal error.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Group could not be deleted due to an internal error.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
             else
             {
-                MessageBox.Show("Default group can't be deleted.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Default group can't be deleted.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         catch
         {
-            MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             Application.Exit();
         }
     }
@@ -147,25 +147,25 @@ public partial class TemplateManagerForm : Form
             using (NewGroupForm groupForm = new NewGroupForm("Edit"))
             {
                 groupForm.Text = "Edit Group";
-                groupForm.textBox1.Text = treeView1.SelectedNode.Text.ToString();
+                groupForm.textBox1.Text = treeView1.SelectedNode.Text;
                 groupForm.ShowDialog(this);
                 if (groupForm.DialogResult == DialogResult.OK)
                 {
                     try
                     {
-                        if (AppHost.af.DOCTemp.UpdateGroupDetails(AppHost.af.txtUsername.Text.ToString(), AppHost.af.txtPassword.Text.ToString(), AppHost.af.txtSerial.Text.ToString(), groupForm.textBox1.Text.ToString(), textBox1.Text.ToString()) == "OK")
+                        if (AppHost.af.DOCTemp.UpdateGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, groupForm.textBox1.Text, textBox1.Text) == "OK")
                         {
-                            treeView1.SelectedNode.Text = groupForm.textBox1.Text.ToString();
-                            MessageBox.Show("Group was renamed successfully.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            treeView1.SelectedNode.Text = groupForm.textBox1.Text;
+                            MessageBox.Show("Group was renamed successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
                         {
-                            MessageBox.Show("Group was not renamed due to an internal error. Please try again.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Group was not renamed due to an internal error. Please try again.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     catch
                     {
-                        MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Application error. The application could not contact the host server and will now terminate. Please check your internet connection.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         Application.Exit();
                     }
                 }
@@ -173,7 +173,7 @@ public partial class TemplateManagerForm : Form
         }
         else if (treeView1.SelectedNode.Name == "")
         {
-            MessageBox.Show("Default group can't be renamed. Please select another group", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Default group can't be renamed. Please select another group", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 
@@ -188,11 +188,11 @@ public partial class TemplateManagerForm : Form
             pnl_ComputerManager1.Visible = false;
             this.pnl_UserManager1.Visible = false;
 
-            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
-            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
-            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
+            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
 
-            AppHost.af._GroupID = textBox1.Text.ToString();
+            AppHost.af._GroupID = textBox1.Text;
             DataTable templates = new DataTable("Templates");
             templates.Columns.Add("id");
             templates.Columns.Add("GroupID");
@@ -212,14 +212,14 @@ public partial class TemplateManagerForm : Form
         }
         else
         {
-            textBox1.Text = treeView1.Nodes[treeView1.SelectedNode.Index].Name.ToString();
+            textBox1.Text = treeView1.Nodes[treeView1.SelectedNode.Index].Name;
             treeView1.Nodes[treeView1.SelectedNode.Index].ContextMenuStrip = ctmTreeView;
-            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString() + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. ";
-            AppHost.af._GroupID = textBox1.Text.ToString();
+            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. ";
+            AppHost.af._GroupID = textBox1.Text;
 
-            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
-            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
-            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString();
+            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
 
             DataTable templates = new DataTable("Templates");
             templates.Columns.Add("id");
@@ -233,7 +233,7 @@ public partial class TemplateManagerForm : Form
             BindingSource templatesSource = new BindingSource();
             templatesSource.DataSource = templates;
             pnl_TemplatesManager1.dataGridView1.DataSource = templatesSource;
-            templatesSource.Filter = "GroupID = '" + textBox1.Text.ToString() + "'";
+            templatesSource.Filter = "GroupID = '" + textBox1.Text + "'";
             pnl_TemplatesManager1.dataGridView1.Columns[0].Visible = false;
 
             DataTable computers = new DataTable("Computers");
@@ -246,7 +246,7 @@ public partial class TemplateManagerForm : Form
             BindingSource computersSource = new BindingSource();
             computersSource.DataSource = computers;
             pnl_ComputerManager1.dataGridView1.DataSource = computersSource;
-            computersSource.Filter = "GroupID = '" + textBox1.Text.ToString() + "'";
+            computersSource.Filter = "GroupID = '" + textBox1.Text + "'";
 
             DataTable users = new DataTable("Users");
             users.Columns.Add("Active");
@@ -259,7 +259,7 @@ public partial class TemplateManagerForm : Form
             BindingSource usersSource = new BindingSource();
             usersSource.DataSource = users;
             this.pnl_UserManager1.dataGridView1.DataSource = usersSource;
-            usersSource.Filter = "GroupID = '" + textBox1.Text.ToString() + "'";
+            usersSource.Filter = "GroupID = '" + textBox1.Text + "'";
         }
     }
 
@@ -282,7 +282,7 @@ public partial class TemplateManagerForm : Form
     {
         if (treeView1.SelectedNode.Name == "")
         {
-            MessageBox.Show("You can't set Computer access rights to the default group. All users and computers will have access to this group.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("You can't set Computer access rights to the default group. All users and computers will have access to this group.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             _View = "Templates";
         }
         else
@@ -311,7 +311,7 @@ public partial class TemplateManagerForm : Form
         }
         else
         {
-            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text.ToString() + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. When you are done with the Changes, then click on the Update button to send the changes to the Clients";
+            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. When you are done with the Changes, then click on the Update button to send the changes to the Clients";
             _View = "Templates";
         }
     }
@@ -330,7 +330,7 @@ public partial class TemplateManagerForm : Form
     {
         if (treeView1.SelectedNode.Name == "")
         {
-            MessageBox.Show("You can't set User access rights to the Default group. All users and computers will have access to this group.", Application.ProductName.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("You can't set User access rights to the Default group. All users and computers will have access to this group.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             _View = "Templates";
         }
         else

@@ -15,7 +15,7 @@ public partial class ManagerPanel : UserControl
     // Fetches the group details from the template service anew and rewrites the table's cache file.
     protected void RefreshCache(string table)
     {
-        AppHost.WriteCache(AppHost.af.DOCTemp.GetGroupDetails(AppHost.af.txtUsername.Text.ToString(), AppHost.af.txtPassword.Text.ToString(), AppHost.af.txtSerial.Text.ToString()).Tables[table]);
+        AppHost.WriteCache(AppHost.af.DOCTemp.GetGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text).Tables[table]);
     }
 
     #endregion
