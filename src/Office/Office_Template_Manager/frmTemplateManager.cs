@@ -182,15 +182,15 @@ public partial class TemplateManagerForm : Form
         if (treeView1.SelectedNode.Name == "")
         {
             textBox1.Text = "";
-            treeView1.Nodes[treeView1.SelectedNode.Index].ContextMenuStrip = ctmTreeView;
+            treeView1.SelectedNode.ContextMenuStrip = ctmTreeView;
             this.label4.Text = "This is the Default Group Template window and will show you all the Document Templates that is available for users who have access to this Template Tab. ";
             pnl_TemplatesManager1.Visible = true;
             pnl_ComputerManager1.Visible = false;
             this.pnl_UserManager1.Visible = false;
 
-            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
-            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
-            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.SelectedNode.Text;
+            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.SelectedNode.Text;
+            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.SelectedNode.Text;
 
             AppHost.af._GroupID = textBox1.Text;
             DataTable templates = new DataTable("Templates");
@@ -212,14 +212,14 @@ public partial class TemplateManagerForm : Form
         }
         else
         {
-            textBox1.Text = treeView1.Nodes[treeView1.SelectedNode.Index].Name;
-            treeView1.Nodes[treeView1.SelectedNode.Index].ContextMenuStrip = ctmTreeView;
-            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. ";
+            textBox1.Text = treeView1.SelectedNode.Name;
+            treeView1.SelectedNode.ContextMenuStrip = ctmTreeView;
+            this.label4.Text = "This is the " + treeView1.SelectedNode.Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. ";
             AppHost.af._GroupID = textBox1.Text;
 
-            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
-            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
-            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.Nodes[treeView1.SelectedNode.Index].Text;
+            pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.SelectedNode.Text;
+            pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.SelectedNode.Text;
+            this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.SelectedNode.Text;
 
             DataTable templates = new DataTable("Templates");
             templates.Columns.Add("id");
@@ -311,7 +311,7 @@ public partial class TemplateManagerForm : Form
         }
         else
         {
-            this.label4.Text = "This is the " + treeView1.Nodes[treeView1.SelectedNode.Index].Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. When you are done with the Changes, then click on the Update button to send the changes to the Clients";
+            this.label4.Text = "This is the " + treeView1.SelectedNode.Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. When you are done with the Changes, then click on the Update button to send the changes to the Clients";
             _View = "Templates";
         }
     }
