@@ -43,7 +43,7 @@ public class TemplateManagerFormTests : IDisposable
             Assert.Equal(new[] { "OFFICE-PC1", "OFFICE-PC2", "LAPTOP-01" }, Shown(form.pnl_ComputerManager1, "Name"));
             Assert.Equal(new[] { "anna", "jonas", "maria" }, Shown(UserPanel(form), "Name"));
             Assert.Equal("User Manager - Sales", UserPanel(form).label3.Text);
-            Assert.Equal("101", AppHost.af._GroupID);
+            Assert.Equal("101", AppHost.MainWindow._GroupID);
         });
     }
 
@@ -104,7 +104,7 @@ public class TemplateManagerFormTests : IDisposable
             Click(form.ctmTreeView, "deleteGroupToolStripMenuItem");
             Assert.Equal(new[] { "Default", "Key Accounts", "Marketing" }, Texts(form));
         });
-        DataSet service = AppHost.af.DOCTemp.GetGroupDetails("", "", "");
+        DataSet service = AppHost.MainWindow.DOCTemp.GetGroupDetails("", "", "");
         Assert.Equal(new[] { "Key Accounts", "Marketing" }, service.Tables["Groups"].Rows.Cast<DataRow>().Select(row => row["Name"].ToString()));
         foreach (string table in new[] { "Templates", "Computers", "Users" })
         {
@@ -118,12 +118,12 @@ public class TemplateManagerFormTests : IDisposable
     {
         InTemplatesManager(form =>
         {
-            AppHost.af.DOCTemp.UpdateGroupDetails("", "", "", "Purchasing", "103");
+            AppHost.MainWindow.DOCTemp.UpdateGroupDetails("", "", "", "Purchasing", "103");
             form.treeView1.Nodes["101"].Remove();
             Click(form.treeView1.ContextMenuStrip, "refreshGroupsToolStripMenuItem");
             Assert.Equal(new[] { "Default", "Sales", "Finance", "Purchasing" }, Texts(form));
 
-            AppHost.af.DOCTemp.DeleteGroupDetails("", "", "", "101");
+            AppHost.MainWindow.DOCTemp.DeleteGroupDetails("", "", "", "101");
             Click(form.ctmTreeView, "synchronizeGroupsToolStripMenuItem");
             Assert.Equal(new[] { "Default", "Finance", "Purchasing" }, Texts(form));
         });
@@ -195,7 +195,7 @@ public class TemplateManagerFormTests : IDisposable
             Assert.Equal(4, form.treeView1.Nodes.Count);
         });
         Assert.Equal(new[] { "New Group", "New Group", "The Group could not be created due to an internal error." }, messages);
-        Assert.Equal(3, AppHost.af.DOCTemp.GetGroupDetails("", "", "").Tables["Groups"].Rows.Count);
+        Assert.Equal(3, AppHost.MainWindow.DOCTemp.GetGroupDetails("", "", "").Tables["Groups"].Rows.Count);
     }
 
     [Fact]
@@ -206,7 +206,7 @@ public class TemplateManagerFormTests : IDisposable
         {
             RightClick(form, form.treeView1.Nodes["101"]);
             Click(form.ctmTreeView, "editGroupToolStripMenuItem");
-            AppHost.af.DOCTemp.DeleteGroupDetails("", "", "", "101");
+            AppHost.MainWindow.DOCTemp.DeleteGroupDetails("", "", "", "101");
             Click(form.ctmTreeView, "deleteGroupToolStripMenuItem");
             Assert.Equal("Sales", form.treeView1.Nodes["101"].Text);
         });
@@ -224,13 +224,13 @@ public class TemplateManagerFormTests : IDisposable
     public TemplateManagerFormTests()
     {
         Environment.SetEnvironmentVariable("APPDATA", appData);
-        AppHost.af = new MainForm();
-        AppHost.af.Show();
+        AppHost.MainWindow = new MainForm();
+        AppHost.MainWindow.Show();
     }
 
     public void Dispose()
     {
-        AppHost.af.Dispose();
+        AppHost.MainWindow.Dispose();
         Directory.Delete(appData, true);
     }
 
@@ -271,7 +271,7 @@ public class TemplateManagerFormTests : IDisposable
             };
             answerer.Start();
             starter.Start();
-            AppHost.af.btnTemplatesManager.PerformClick();
+            AppHost.MainWindow.btnTemplatesManager.PerformClick();
         }
         if (failure != null)
         {

@@ -7,7 +7,7 @@ static class AppHost
 {
     #region Assign shared class
 
-    internal static MainForm af;
+    internal static MainForm MainWindow;
 
     #endregion
 
@@ -18,8 +18,8 @@ static class AppHost
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        af = new MainForm();
-        Application.Run(af);
+        MainWindow = new MainForm();
+        Application.Run(MainWindow);
     }
 
     #endregion

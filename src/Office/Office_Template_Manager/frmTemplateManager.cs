@@ -70,7 +70,7 @@ public partial class TemplateManagerForm : Form
                 this.Cursor = Cursors.WaitCursor;
                 try
                 {
-                    groupId = AppHost.af.DOCTemp.CreateGroup(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, groupForm.textBox1.Text);
+                    groupId = AppHost.MainWindow.DOCTemp.CreateGroup(AppHost.MainWindow.txtUsername.Text, AppHost.MainWindow.txtPassword.Text, AppHost.MainWindow.txtSerial.Text, groupForm.textBox1.Text);
                     if (groupId != "202")
                     {
                         this.Cursor = Cursors.Default;
@@ -115,7 +115,7 @@ public partial class TemplateManagerForm : Form
                 if (MessageBox.Show("Are you sure you wish to delete this group?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    if (AppHost.af.DOCTemp.DeleteGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, textBox1.Text) == "OK")
+                    if (AppHost.MainWindow.DOCTemp.DeleteGroupDetails(AppHost.MainWindow.txtUsername.Text, AppHost.MainWindow.txtPassword.Text, AppHost.MainWindow.txtSerial.Text, textBox1.Text) == "OK")
                     {
                         treeView1.SelectedNode.Remove();
                         this.Cursor = Cursors.Default;
@@ -153,7 +153,7 @@ public partial class TemplateManagerForm : Form
                 {
                     try
                     {
-                        if (AppHost.af.DOCTemp.UpdateGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text, groupForm.textBox1.Text, textBox1.Text) == "OK")
+                        if (AppHost.MainWindow.DOCTemp.UpdateGroupDetails(AppHost.MainWindow.txtUsername.Text, AppHost.MainWindow.txtPassword.Text, AppHost.MainWindow.txtSerial.Text, groupForm.textBox1.Text, textBox1.Text) == "OK")
                         {
                             treeView1.SelectedNode.Text = groupForm.textBox1.Text;
                             MessageBox.Show("Group was renamed successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -192,7 +192,7 @@ public partial class TemplateManagerForm : Form
             pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.SelectedNode.Text;
             this.pnl_UserManager1.label3.Text = "User Manager - " + treeView1.SelectedNode.Text;
 
-            AppHost.af._GroupID = textBox1.Text;
+            AppHost.MainWindow._GroupID = textBox1.Text;
             DataTable templates = new DataTable("Templates");
             templates.Columns.Add("id");
             templates.Columns.Add("GroupID");
@@ -215,7 +215,7 @@ public partial class TemplateManagerForm : Form
             textBox1.Text = treeView1.SelectedNode.Name;
             treeView1.SelectedNode.ContextMenuStrip = ctmTreeView;
             this.label4.Text = "This is the " + treeView1.SelectedNode.Text + " Group Template window and will show the Document Templates that is available for users who have access to this Template Tab. Right Click on the Group name to change between Document Templates, Users and Computers views, so you can manage rights and viewing levels for this group. ";
-            AppHost.af._GroupID = textBox1.Text;
+            AppHost.MainWindow._GroupID = textBox1.Text;
 
             pnl_TemplatesManager1.label3.Text = "Document Templates - " + treeView1.SelectedNode.Text;
             pnl_ComputerManager1.label3.Text = "Computer Manager - " + treeView1.SelectedNode.Text;
@@ -274,7 +274,7 @@ public partial class TemplateManagerForm : Form
     void synchronizeGroupsToolStripMenuItem_Click(object sender, EventArgs e)
     {
         this.Cursor = Cursors.WaitCursor;
-        AppHost.af.ThreadGroups();
+        AppHost.MainWindow.ThreadGroups();
         this.Cursor = Cursors.Default;
     }
 

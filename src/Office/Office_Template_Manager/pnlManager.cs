@@ -15,7 +15,7 @@ public partial class ManagerPanel : UserControl
     // Fetches the group details from the template service anew and rewrites the table's cache file.
     protected void RefreshCache(string table)
     {
-        AppHost.WriteCache(AppHost.af.DOCTemp.GetGroupDetails(AppHost.af.txtUsername.Text, AppHost.af.txtPassword.Text, AppHost.af.txtSerial.Text).Tables[table]);
+        AppHost.WriteCache(AppHost.MainWindow.DOCTemp.GetGroupDetails(AppHost.MainWindow.txtUsername.Text, AppHost.MainWindow.txtPassword.Text, AppHost.MainWindow.txtSerial.Text).Tables[table]);
     }
 
     #endregion
