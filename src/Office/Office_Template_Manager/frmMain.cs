@@ -25,13 +25,13 @@ public partial class MainForm : Form
     {
         using (templateManager = new TemplateManagerForm())
         {
-            ThreadGroups();
+            RefreshGroups();
             templateManager.ShowDialog(this);
         }
         templateManager = null;
     }
 
-    internal void ThreadGroups()
+    internal void RefreshGroups()
     {
         DataSet details = DOCTemp.GetGroupDetails(txtUsername.Text, txtPassword.Text, txtSerial.Text);
         AppHost.WriteCache(details.Tables["Templates"]);

@@ -274,7 +274,7 @@ public partial class TemplateManagerForm : Form
     void synchronizeGroupsToolStripMenuItem_Click(object sender, EventArgs e)
     {
         this.Cursor = Cursors.WaitCursor;
-        AppHost.MainWindow.ThreadGroups();
+        AppHost.MainWindow.RefreshGroups();
         this.Cursor = Cursors.Default;
     }
 
